@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using HarmonyLib;
+using UnityEngine;
+
+namespace FamilyDiscordLootBug.Patches;
+
+[HarmonyPatch(typeof(HoarderBugAI))]
+internal class HoarderBugAIPatch
+{
+    /// <summary>
+    /// Runs after each creature's own Start, so these assignments replace whatever Start set.
+    /// </summary>
+    [HarmonyPatch("Start")]
+    [HarmonyPostfix]
+    static void OverrideAudio(HoarderBugAI __instance)
+    {
+        // Needs at least nine loaded clips; with fewer, these index reads throw on every spawn.
+        var list = new List<AudioClip>()
+        {
+            LootBug.SoundFX[0],
+            LootBug.SoundFX[4]
+        };
+        
+        __instance.angryScreechSFX = list.ToArray();
+        
+        __instance.angryVoiceSFX = LootBug.SoundFX[5];
+
+        __instance.bugFlySFX = LootBug.SoundFX[3];
+        
+        var list2 = new List<AudioClip>()
+        {
+            LootBug.SoundFX[3],
+            LootBug.SoundFX[6],
+            LootBug.SoundFX[8],
+            LootBug.SoundFX[1],
+            LootBug.SoundFX[2]
+        };
+        
+        __instance.chitterSFX = list2.ToArray();
+    }
+}
