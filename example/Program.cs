@@ -1,4 +1,4 @@
-// Does the host's part: BepInEx and Unity wake the plugin, the game spawns a hoarder bug.
+// The host's part: wakes the plugin, spawns a hoarder bug.
 using System.Reflection;
 using FamilyDiscordLootBug;
 using UnityEngine;

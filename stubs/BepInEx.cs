@@ -1,4 +1,4 @@
-// Stand-in for BepInEx, the mod loader: only what the plugin uses.
+// Stand-in for BepInEx, the mod loader.
 using System.Reflection;
 
 namespace BepInEx

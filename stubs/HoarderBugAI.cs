@@ -1,4 +1,4 @@
-// Stand-in for the game's hoarder bug: the fields that the patch sets and an empty Start.
+// Stand-in for the game's hoarder bug.
 using UnityEngine;
 
 public class HoarderBugAI : MonoBehaviour

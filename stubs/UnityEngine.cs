@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine: only what the plugin uses. An asset bundle here is a text file
-// naming one clip a line; as on Windows, a '\' in its path separates folders.
+// Stand-in for the Unity engine. A bundle is a text file naming one clip a line; as on Windows,
+// a '\' in its path separates folders.
 namespace UnityEngine
 {
     public class Object

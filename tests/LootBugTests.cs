@@ -30,6 +30,9 @@ public class LootBugTests
         {
             File.Move(bundle + ".away", bundle);
         }
+        var bug = new HoarderBugAI();
+        typeof(HoarderBugAI).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bug, null);
+        Assert.Null(bug.angryVoiceSFX);
 
         Assert.Contains("[Error: Family Discord Loot Bug] Failed to load asset bundle.", output.ToString());
     }

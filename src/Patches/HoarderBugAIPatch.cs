@@ -14,7 +14,8 @@ internal class HoarderBugAIPatch
     [HarmonyPostfix]
     static void OverrideAudio(HoarderBugAI __instance)
     {
-        // Needs at least nine loaded clips; with fewer, these index reads throw on every spawn.
+        // With fewer than nine loaded clips, the creature keeps its own sounds.
+        if (LootBug.SoundFX.Count < 9) return;
         var list = new List<AudioClip>()
         {
             LootBug.SoundFX[0],
