@@ -1,6 +1,4 @@
-using System.Collections.Generic;
 using HarmonyLib;
-using UnityEngine;
 
 namespace FamilyDiscordLootBug.Patches;
 
@@ -16,19 +14,17 @@ internal class HoarderBugAIPatch
     {
         // With fewer than nine loaded clips, the creature keeps its own sounds.
         if (LootBug.SoundFX.Count < 9) return;
-        var list = new List<AudioClip>()
+        __instance.angryScreechSFX = new[]
         {
             LootBug.SoundFX[0],
             LootBug.SoundFX[4]
         };
         
-        __instance.angryScreechSFX = list.ToArray();
-        
         __instance.angryVoiceSFX = LootBug.SoundFX[5];
 
         __instance.bugFlySFX = LootBug.SoundFX[3];
         
-        var list2 = new List<AudioClip>()
+        __instance.chitterSFX = new[]
         {
             LootBug.SoundFX[3],
             LootBug.SoundFX[6],
@@ -36,7 +32,5 @@ internal class HoarderBugAIPatch
             LootBug.SoundFX[1],
             LootBug.SoundFX[2]
         };
-        
-        __instance.chitterSFX = list2.ToArray();
     }
 }
